@@ -1,0 +1,36 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class jeu4 : MonoBehaviour
+{
+
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// The player must overlap while holding the left mouse button. This loads jeu3 at time scale
+    /// 1.
+    /// </summary>
+    void OnTriggerStay2D(Collider2D other)
+    {
+        if (other.tag == "Player")
+        {
+            if (Input.GetKey(KeyCode.Mouse0))
+            {
+                SceneManager.LoadScene("jeu3");
+                Time.timeScale = 1;
+
+            }
+
+        }
+    }
+}
