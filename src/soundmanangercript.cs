@@ -11,12 +11,12 @@ public class soundmanangercript : MonoBehaviour
     { 
         // audioSrc is static, so the last instance to start owns it for all callers.
         audioSrc = GetComponent<AudioSource>(); 
+        jumpSound = audioSrc.clip;
     }
 
     // Update is called once per frame
     void Update()
     {
-        PlaySound("jump");
     }
     
     /// <summary>
@@ -26,7 +26,7 @@ public class soundmanangercript : MonoBehaviour
     {
         switch (clip)
         {
-           case "jump": 
+           case "JUMP": 
                audioSrc.PlayOneShot(jumpSound);
                break;
         }
