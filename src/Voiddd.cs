@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 
 public class Voiddd : MonoBehaviour
 {
-    private float Sspeed;
+    private float Sspeed = 2;
     // Start is called before the first frame update
     void Start()
     {
