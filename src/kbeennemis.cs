@@ -28,7 +28,7 @@ public class kbeennemis : MonoBehaviour
         }
         void OnTriggerStay2D(Collider2D other)
     {
-            if ((other.tag == "Curseur")&&(other.tag == "Sol")&&(Input.GetKey(KeyCode.Mouse0)))
+            if ((other.tag == "Curseur")&&(Input.GetKey(KeyCode.Mouse0)))
         {
          // Health falls by whole steps from a whole value, so the exact == checks below still
          // match in float. If Health is set to a fractional value in the Inspector, none of them
@@ -97,6 +97,7 @@ public class kbeennemis : MonoBehaviour
              if (Health==140)
         {
              audioSource.PlayOneShot(audioSource.clip, volume);
+        }
              if (Health==150)
         {
              audioSource.PlayOneShot(audioSource.clip, volume);
@@ -120,7 +121,6 @@ public class kbeennemis : MonoBehaviour
               if (Health==200)
         {
              audioSource.PlayOneShot(audioSource.clip, volume);
-        }
         }
     }
     }

@@ -40,8 +40,6 @@ public class kbennemis : MonoBehaviour
             {
         if(Input.GetKey(KeyCode.Mouse0))
         {
-            if ((other.tag == "Plateform"))
-            {
              // Health falls by whole units from a whole starting value, so the float == checks
              // below match exactly. A fractional Inspector value would skip every sound.
              Health=Health-1;
@@ -107,6 +105,7 @@ public class kbennemis : MonoBehaviour
              if (Health==140)
         {
              audioSource.PlayOneShot(audioSource.clip, volume);
+        }
              if (Health==150)
         {
              audioSource.PlayOneShot(audioSource.clip, volume);
@@ -131,8 +130,6 @@ public class kbennemis : MonoBehaviour
         {
              audioSource.PlayOneShot(audioSource.clip, volume);
         }
-    }
-    }  
 }
 }
 }
