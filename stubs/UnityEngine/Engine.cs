@@ -90,7 +90,7 @@ namespace UnityEngine
             Input.EndFrame();
         }
 
-        static bool Live(GameObject o) => o && o.activeSelf && objects.Contains(o);
+        static bool Live(GameObject o) => o && o.activeSelf;
 
         static MonoBehaviour[] Scripts(bool started) =>
             objects.Where(Live).SelectMany(o => o.GetComponents<MonoBehaviour>()).Where(s => s.started == started).ToArray();
@@ -100,7 +100,7 @@ namespace UnityEngine
             foreach (var script in Scripts(true)) script.Call(method);
         }
 
-        // Runs a routine to its next yield: a WaitForSeconds waits in scaled time, anything else a frame.
+        // Runs a routine to its next yield: a WaitForSeconds waits in scaled time (the scripts yield nothing else).
         internal static void Resume(Routine routine)
         {
             routines.Remove(routine);
@@ -113,7 +113,7 @@ namespace UnityEngine
                 Console.Error.WriteLine(e);
                 return;
             }
-            routine.resumeAt = time + (routine.steps.Current is WaitForSeconds wait ? wait.seconds : double.Epsilon);
+            routine.resumeAt = time + ((routine.steps.Current as WaitForSeconds)?.seconds ?? 0);
             routines.Add(routine);
         }
     }
