@@ -31,14 +31,14 @@ public class Dcontroller : MonoBehaviour
     void FixedUpdate()
     {
         // The limiter applies only when both axes are non-zero at the same time.
+        float limiter = 1;
         if (horizontal != 0 && vertical != 0)
         {
-            horizontal *= moveLimiter;
-            vertical *= moveLimiter;
+            limiter = moveLimiter;
         }
 
         // Velocity is replaced outright, so any other force on the body is overwritten each
         // physics step.
-        body.velocity = new Vector2(horizontal * runSpeed, vertical * runSpeed);
+        body.velocity = new Vector2(horizontal * limiter * runSpeed, vertical * limiter * runSpeed);
     }
 }

@@ -85,6 +85,7 @@ public class JobTests
     [InlineData("jeu1perso +Space 1", "velocity: (0.00, 3.00)", "_speedX: 1.2")]
     [InlineData("Dcontroller +D +UpArrow 2", "velocity: (0.70, 0.70)")]
     [InlineData("Dcontroller +LeftArrow 2", "velocity: (-1.00, 0.00)")]
+    [InlineData("Dcontroller +D +UpArrow 1 .FixedUpdate 1", "velocity: (0.70, 0.70)")]
     [InlineData("piochetourner _speedX=2 +LeftArrow 50", "position: (-2.00, 0.00, 0.00)", "flipX: True")]
     public void WalkingAndJumping(string steps, params string[] lines) => Check(steps, lines);
 
