@@ -234,9 +234,9 @@ public class PlayerController : MonoBehaviour
         }
         if (other.tag == "herobrine")
         {
-            // This tag adds HP rather than removing it, pushing the value far above the 20 that
-            // the icons cover.
-            HP += 256f;
+            // This tag takes 256 HP, far more than the 20 that the icons cover, so one touch
+            // kills.
+            HP -= 256f;
             _isJumping = true;
             _isMoving = true;
             _myRg2D.velocity = new Vector2(3f, 8f);

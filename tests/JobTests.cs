@@ -91,7 +91,7 @@ public class JobTests
 
     [Theory]
     [InlineData("PlayerController zombie 2", "HP: 18", "vie10: inactive", "velocity: (1.00, 2.00)")]
-    [InlineData("PlayerController herobrine 1", "HP: 276", "velocity: (3.00, 8.00)")]
+    [InlineData("PlayerController herobrine 1", "HP: -236", "scene: Death", "velocity: (3.00, 8.00)")]
     [InlineData("PlayerController Lava 9", "HP: 2", "scene: -", "vie2: inactive", "vie1: active")]
     [InlineData("PlayerController Lava 10", "HP: 0", "scene: Death", "vie1: inactive", "vie5: inactive", "vie10: inactive")]
     [InlineData("PlayerController Player 5", "HP: 20", "sounds: 0", "vie10: active")]
