@@ -76,8 +76,12 @@ public class PlayerAnimate : MonoBehaviour
    IEnumerator EsquiverSpell()
     {
         anim.SetBool("Sneak", false);
-        // The wait is 255 seconds of scaled time, during which the player has no collider.
-        yield return new WaitForSeconds(255);
-        gameObject.AddComponent<PolygonCollider2D>();
+        // The wait is 0.255 seconds of scaled time, during which the player has no collider;
+        // a release during another wait adds no second collider.
+        yield return new WaitForSeconds(0.255f);
+        if (GetComponent<PolygonCollider2D>() == null)
+        {
+            gameObject.AddComponent<PolygonCollider2D>();
+        }
     }
 }

@@ -105,8 +105,9 @@ public class JobTests
     [InlineData("PlayerAnimate 1", "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text PolygonCollider2D")]
     [InlineData("PlayerAnimate +S 2 -S 1", "animator: _isMoving=False ladder=False Sneak=False",
         "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text")]
-    [InlineData("PlayerAnimate +S 2 -S 1 12700", "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text")]
-    [InlineData("PlayerAnimate +S 2 -S 1 12800", "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text PolygonCollider2D")]
+    [InlineData("PlayerAnimate +S 2 -S 1 12", "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text")]
+    [InlineData("PlayerAnimate +S 2 -S 1 13", "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text PolygonCollider2D")]
+    [InlineData("PlayerAnimate +S 1 -S 1 +S 1 -S 1 13", "components: Transform Rigidbody2D SpriteRenderer AudioSource Animator Text PolygonCollider2D")]
     public void Animation(string steps, params string[] lines) => Check(steps, lines);
 
     [Theory]
