@@ -15,15 +15,15 @@ public class piochetourner : MonoBehaviour
     void Update()
     {
         // Multiplying by deltaTime keeps the speed per second independent of frame rate.
-        float deplacementoXz= Time.deltaTime * Input.GetAxis ("Horizontal") * _speedX;
-        float deplacementoYz= Time.deltaTime * Input.GetAxis ("Vertical") * _speedY;
-        transform.Translate(deplacementoXz,deplacementoYz,0);
+        float deplacementX= Time.deltaTime * Input.GetAxis ("Horizontal") * _speedX;
+        float deplacementY= Time.deltaTime * Input.GetAxis ("Vertical") * _speedY;
+        transform.Translate(deplacementX,deplacementY,0);
         // With no horizontal input, the sprite keeps its last facing.
-        if(deplacementoXz<0)
+        if(deplacementX<0)
         {
             skin.flipX = true;
         }
-        if(deplacementoXz>0)
+        if(deplacementX>0)
         {
             skin.flipX = false;
         }
