@@ -11,7 +11,7 @@ public class CursorController : MonoBehaviour
     {
         // The mouse screen position is converted to world space each frame, so the object tracks
         // the pointer.
-        Vector2 position1 = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-        transform.position = position1;
+        Vector2 position = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        transform.position = position;
     }
 }
