@@ -71,7 +71,6 @@ public class PlayerController : MonoBehaviour
             SceneManager.LoadScene("Death");
             Time.timeScale = 1;
         }
-        float Scorer = HP;
         ScoreScript.scoreValue = HP;
         // Each icon turns off once HP falls below its threshold, for example 18 HP hides vie10
         // only. Icons are never turned back on when HP rises.
@@ -127,7 +126,6 @@ public class PlayerController : MonoBehaviour
         if (Input.GetKey("d") || Input.GetKey("q"))
         {
             _isMoving = true;
-            Input.GetAxis("Horizontal");
         }
         else
         {

@@ -40,7 +40,6 @@ public class deuxDcontroller : MonoBehaviour
         if (Input.GetKey(KeyCode.D) || Input.GetKey(KeyCode.Q))
         {
             _isMoving = true;
-            float x = Input.GetAxis("Horizontal");
 
         }
         else
