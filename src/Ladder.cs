@@ -27,7 +27,7 @@ public class Ladder : MonoBehaviour
         else if (other.tag == "Player" && (Input.GetKey(KeyCode.LeftShift) ))
 
         {
-            other.GetComponent<Rigidbody2D>().velocity = new Vector2(0f, -1f);
+            other.GetComponent<Rigidbody2D>().velocity = new Vector2(0f, -Sspeed);
         }
         else
         {
